@@ -1,0 +1,39 @@
+using ECommerce.Core.Entities;
+
+namespace ECommerce.Entity.Entities
+{
+    /// <summary>
+    /// Social link entry. It has no Lang field, so it is shared across all languages.
+    /// </summary>
+    public class SocialSetting:EntityBase
+    {
+        public SocialSetting()
+        {
+
+        }
+
+        /// <summary>
+        /// The ıconTitle parameter uses a dotless ı. It is a distinct identifier, so named
+        /// arguments must match it exactly.
+        /// </summary>
+        public SocialSetting( int? rank,string title, string ıconTitle,string desc, string url, string icon)
+        {
+            this.Title = title;
+            this.IconTitle = ıconTitle;
+            this.Desc = desc;
+            this.Url = url;
+            this.Rank = rank;
+            this.Icon = icon;
+        }
+
+        /// <summary>
+        /// Nullable rank, so entries may be left unordered.
+        /// </summary>
+        public int? Rank { get; set; }
+        public string Title { get; set; }
+        public string IconTitle { get; set; }
+        public string Icon { get; set; }
+        public string Desc { get; set; }
+        public string Url { get; set; }
+    }
+}
