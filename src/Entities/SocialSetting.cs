@@ -12,14 +12,10 @@ namespace ECommerce.Entity.Entities
 
         }
 
-        /// <summary>
-        /// The ıconTitle parameter uses a dotless ı. It is a distinct identifier, so named
-        /// arguments must match it exactly.
-        /// </summary>
-        public SocialSetting( int? rank,string title, string ıconTitle,string desc, string url, string icon)
+        public SocialSetting( int? rank,string title, string iconTitle,string desc, string url, string icon)
         {
             this.Title = title;
-            this.IconTitle = ıconTitle;
+            this.IconTitle = iconTitle;
             this.Desc = desc;
             this.Url = url;
             this.Rank = rank;
