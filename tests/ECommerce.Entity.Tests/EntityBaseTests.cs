@@ -22,7 +22,7 @@ namespace ECommerce.Entity.Tests
             }
             Assert.NotEqual(category.Id, product.Id);
             Assert.NotEqual(product.Id, image.Id);
-            Assert.Equal("admin", ((EntityBase)image).CreatedBy);
+            Assert.Equal("admin", image.CreatedBy);
         }
     }
 }
